@@ -39,6 +39,18 @@ namespace AxVerificacaoDPI
             // depends on this field.
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
+        private void Finalize()
+        {
+            if (this.m_ConnectionPoint == null)
+            {
+                return;
+            }
+            foreach (IFAxVerificacaoDPIEvents_SinkHelper tempSinkHelper in this.m_aEventSinkHelpers)
+            {
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
         public void Dispose()
         {
             // Cleanup runs here, and finalization is then suppressed so it does not run a second

@@ -55,6 +55,23 @@ namespace AxVerificacaoDPI
         string Teste();
     }
     
+    [Guid("8964F988-5A2B-4039-BEBA-2CF732EDCD68"), CoClass(typeof(FAxVerificacaoDPIClass))]
+    [ComImport]
+    public interface FAxVerificacaoDPI : IFAxVerificacaoDPI, IFAxVerificacaoDPIEvents_Event
+    {
+    }
+    
+    [Guid("5477E50B-DFCA-4A53-9DC6-0225294CF6F0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport]
+    public interface IFAxVerificacaoDPIEvents
+    {
+    }
+    
+    [ComEventInterface(typeof(IFAxVerificacaoDPIEvents), typeof(IFAxVerificacaoDPIEvents_EventProvider))]
+    public interface IFAxVerificacaoDPIEvents_Event
+    {
+    }
+    
     /// <summary>
     /// Values must equal the control's own numeric constants, because COM passes them as plain
     /// integers.
