@@ -5,7 +5,6 @@ namespace AxVerificacaoDPI
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     
-    [ClassInterface(ClassInterfaceType.None), ComVisible(true)]
     public class FAxVerificacaoDPIStandIn : IFAxVerificacaoDPI, IConnectionPointContainer
     {
         [DllImport("ole32")]

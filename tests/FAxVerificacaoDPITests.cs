@@ -35,8 +35,11 @@ namespace AxVerificacaoDPI
             ((IDisposable) Activator.CreateInstance(provider, new FAxVerificacaoDPI())).Dispose();
             object events = Activator.CreateInstance(provider, new FAxVerificacaoDPI());
             provider.GetMethod("Init", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(events, null);
-            Assert.NotNull(provider.GetField("m_ConnectionPoint", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(events));
+            object point = provider.GetField("m_ConnectionPoint", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(events);
+            Assert.NotNull(point);
             ((IDisposable) events).Dispose();
+            // The wrapper was handed out twice (the control's side, then the caller's); Dispose released one.
+            Assert.Equal(0, Marshal.ReleaseComObject(point));
         }
     }
 }
