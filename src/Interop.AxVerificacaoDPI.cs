@@ -22,7 +22,7 @@ namespace AxVerificacaoDPI
     /// ComImport with an extern-only body means instances are created by COM from this class id,
     /// and every call goes to the registered control.
     /// </summary>
-    [Guid("551CE85C-D316-4A87-96A2-362F4E44864D"), ComSourceInterfaces("AxVerificacaoDPI.IFAxVerificacaoDPIEvents\0\0"), ClassInterface(((short) 0)), TypeLibType(((short) 0x22))]
+    [Guid("551CE85C-D316-4A87-96A2-362F4E44864D"), ComSourceInterfaces("AxVerificacaoDPI.IFAxVerificacaoDPIEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComImport]
     public class FAxVerificacaoDPIClass : IFAxVerificacaoDPI, FAxVerificacaoDPI, IFAxVerificacaoDPIEvents_Event
     {
@@ -39,7 +39,7 @@ namespace AxVerificacaoDPI
         public virtual extern string Teste();
     }
     
-    [Guid("8964F988-5A2B-4039-BEBA-2CF732EDCD68"), TypeLibType(((short) 0x1040))]
+    [Guid("8964F988-5A2B-4039-BEBA-2CF732EDCD68"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IFAxVerificacaoDPI
     {
