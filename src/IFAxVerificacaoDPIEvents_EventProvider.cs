@@ -7,7 +7,6 @@ namespace AxVerificacaoDPI
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // Guid(byte[]) needs exactly 16 bytes. The result is the event interface ID whose
             // connection point is looked up.
             System.Guid tempGuid = new System.Guid(new byte[] {
@@ -27,8 +26,7 @@ namespace AxVerificacaoDPI
             76,
             246,
             240});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out this.m_ConnectionPoint);
             // If FindConnectionPoint throws, this line is never reached and the sink list stays
             // null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
